@@ -12,13 +12,13 @@ namespace PELRILIN.Views
 	/// </summary>
 	public partial class SuccessfulOffsetView : UserControl
 		{
-			DataModel appView;
+			DataModel dataModel;
 			public SuccessfulOffsetView()
 			{
 				InitializeComponent();
-				if (appView == null)
+				if (dataModel == null)
 				{
-					appView = (Application.Current.Resources["ViewModel"] as ApplicationViewModel).DataModel;
+					dataModel = (Application.Current.Resources["ViewModel"] as ApplicationViewModel).DataModel;
 				}
 			}
 
@@ -32,14 +32,14 @@ namespace PELRILIN.Views
 				// The arrow's bottom lands 22% down the vertically centred image.
 				Canvas.SetTop(imageArrow, (rowImage.ActualHeight - image7.ActualHeight) / 2 + image7.ActualHeight * 0.22 - imageArrow.ActualHeight); // setTop(distanza dall'alto)
 				
-				if (appView != null)
+				if (dataModel != null)
 				{
 					double widthRatio = image7.ActualWidth / image7.Source.Width;
 
 					// Centre the arrow at 50.9% of the drawn image, plus the centring margin. Each
 					// offset unit moves it 45 source pixels scaled to drawn size, e.g. 400 drawn
 					// of 800 gives 22.5.
-					Canvas.SetLeft(imageArrow, image7.ActualWidth * 0.509 - imageArrow.ActualWidth / 2 + 45 * widthRatio * appView.OffSetValue + (gridSuccess.ActualWidth - image7.ActualWidth) / 2); // setLeft (distanza da sx)
+					Canvas.SetLeft(imageArrow, image7.ActualWidth * 0.509 - imageArrow.ActualWidth / 2 + 45 * widthRatio * dataModel.OffSetValue + (gridSuccess.ActualWidth - image7.ActualWidth) / 2); // setLeft (distanza da sx)
 				}
 			}
 

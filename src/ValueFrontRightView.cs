@@ -15,10 +15,10 @@ namespace PELRILIN.Views
 		{
 			InitializeComponent();
 
-			var appRef = Application.Current.Resources["ViewModel"] as ApplicationViewModel;
+			var viewModel = Application.Current.Resources["ViewModel"] as ApplicationViewModel;
 			// The offset is computed whenever this view is built. With no ViewModel resource,
 			// nothing is computed.
-			appRef?.DataModel.SetOffSetValue();
+			viewModel?.DataModel.SetOffSetValue();
 		}
 
 		private void UserControl_SizeChanged(object sender, SizeChangedEventArgs e)
