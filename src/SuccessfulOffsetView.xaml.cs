@@ -30,16 +30,16 @@ namespace PELRILIN.Views
 			private void PositionArrow()
 			{
 				// The arrow's bottom lands 22% down the vertically centred image.
-				Canvas.SetTop(imageArrow, (rowImage.ActualHeight - image7.ActualHeight) / 2 + image7.ActualHeight * 0.22 - imageArrow.ActualHeight); // setTop(distanza dall'alto)
+				Canvas.SetTop(imageArrow, (rowImage.ActualHeight - imageScale.ActualHeight) / 2 + imageScale.ActualHeight * 0.22 - imageArrow.ActualHeight); // setTop(distanza dall'alto)
 				
 				if (dataModel != null)
 				{
-					double widthRatio = image7.ActualWidth / image7.Source.Width;
+					double widthRatio = imageScale.ActualWidth / imageScale.Source.Width;
 
 					// Centre the arrow at 50.9% of the drawn image, plus the centring margin. Each
 					// offset unit moves it 45 source pixels scaled to drawn size, e.g. 400 drawn
 					// of 800 gives 22.5.
-					Canvas.SetLeft(imageArrow, image7.ActualWidth * 0.509 - imageArrow.ActualWidth / 2 + 45 * widthRatio * dataModel.OffSetValue + (gridSuccess.ActualWidth - image7.ActualWidth) / 2); // setLeft (distanza da sx)
+					Canvas.SetLeft(imageArrow, imageScale.ActualWidth * 0.509 - imageArrow.ActualWidth / 2 + 45 * widthRatio * dataModel.OffSetValue + (gridSuccess.ActualWidth - imageScale.ActualWidth) / 2); // setLeft (distanza da sx)
 				}
 			}
 

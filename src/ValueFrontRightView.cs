@@ -23,7 +23,7 @@ namespace PELRILIN.Views
 
 		private void UserControl_SizeChanged(object sender, SizeChangedEventArgs e)
 		{
-			Canvas.SetTop(this.textBoxScaleValue, this.image6.ActualHeight * 0.67);
+			Canvas.SetTop(this.textBoxScaleValue, this.imageFrontRightScale.ActualHeight * 0.67);
 			// Keeps the text box flush with the canvas's right edge.
 			Canvas.SetLeft(this.textBoxScaleValue, this.canvas.ActualWidth - this.textBoxScaleValue.ActualWidth);
 		}
